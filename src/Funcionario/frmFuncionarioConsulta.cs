@@ -1,0 +1,16 @@
+namespace ZennoRo.PRIVATIX.UICore.Prototipo.Funcionario;
+
+public partial class frmFuncionarioConsulta : Form
+{
+    public frmFuncionarioConsulta()
+    {
+        InitializeComponent();
+    }
+
+    private void btnNovo_Click(object sender, EventArgs e)
+    {
+        frmFuncionario frm = new frmFuncionario();         
+        // Modal: this screen waits here until the new-employee form closes.
+        frm.ShowDialog();        
+    }
+}
