@@ -1357,6 +1357,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             lblNome.TabIndex = 4;
             lblNome.Text = "Abreviacao *";
             tbProduto.Controls.Add(tbStep1);
+            tbProduto.Controls.Add(tbStep3);
             tbProduto.Controls.Add(tbStep4);
             tbProduto.Dock = DockStyle.Fill;
             tbProduto.Location = new Point(0, 0);

@@ -61,6 +61,7 @@ partial class frmPermissao
         // btnCancelar
         // 
         btnCancelar.Cursor = Cursors.Hand;
+        btnCancelar.DialogResult = DialogResult.Cancel;
         btnCancelar.FlatStyle = FlatStyle.Popup;
         btnCancelar.Font = new Font("Calibri", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
         btnCancelar.Image = Prototipo.Properties.Resources.cancelar;
@@ -131,6 +132,7 @@ partial class frmPermissao
         // 
         AutoScaleDimensions = new SizeF(6F, 13F);
         AutoScaleMode = AutoScaleMode.Font;
+        CancelButton = btnCancelar;
         ClientSize = new Size(584, 461);
         Controls.Add(label1);
         Controls.Add(txtNomeGrupo);

@@ -1,0 +1,223 @@
+namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro;
+
+partial class frmFormaPagamentoConsulta
+{
+    /// <summary>
+    ///  Required designer variable.
+    /// </summary>
+    private System.ComponentModel.IContainer components = null;
+    private Panel pnRodape;
+    private Button btnCancelar;
+    private GroupBox gbFiltro;
+    private Button btnBuscar;
+    private Label label1;
+    private TextBox txtNome;
+    private DataGridView dgvFormasPagamento;
+    private DataGridViewTextBoxColumn IdFormaPagamento;
+    private DataGridViewTextBoxColumn Nome;
+
+    /// <summary>
+    ///  Clean up any resources being used.
+    /// </summary>
+    /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    #region Windows Form Designer generated code
+
+    /// <summary>
+    ///  Required method for Designer support - do not modify
+    ///  the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+        DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+        DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+        DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+        dgvFormasPagamento = new DataGridView();
+        IdFormaPagamento = new DataGridViewTextBoxColumn();
+        Nome = new DataGridViewTextBoxColumn();
+        gbFiltro = new GroupBox();
+        label1 = new Label();
+        txtNome = new TextBox();
+        btnBuscar = new Button();
+        pnRodape = new Panel();
+        btnCancelar = new Button();
+        ((System.ComponentModel.ISupportInitialize)dgvFormasPagamento).BeginInit();
+        gbFiltro.SuspendLayout();
+        pnRodape.SuspendLayout();
+        SuspendLayout();
+        // 
+        // dgvFormasPagamento
+        // 
+        dgvFormasPagamento.AllowUserToAddRows = false;
+        dgvFormasPagamento.AllowUserToDeleteRows = false;
+        dgvFormasPagamento.AllowUserToResizeColumns = false;
+        dgvFormasPagamento.AllowUserToResizeRows = false;
+        dgvFormasPagamento.BackgroundColor = Color.FloralWhite;
+        dgvFormasPagamento.BorderStyle = BorderStyle.None;
+        dgvFormasPagamento.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+        dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle1.BackColor = SystemColors.Control;
+        dataGridViewCellStyle1.Font = new Font("Calibri", 8.25F, FontStyle.Regular, GraphicsUnit.Point);
+        dataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
+        dataGridViewCellStyle1.SelectionBackColor = Color.Gainsboro;
+        dataGridViewCellStyle1.SelectionForeColor = Color.Black;
+        dataGridViewCellStyle1.WrapMode = DataGridViewTriState.True;
+        dgvFormasPagamento.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+        dgvFormasPagamento.ColumnHeadersHeight = 25;
+        dgvFormasPagamento.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+        dgvFormasPagamento.Columns.AddRange(new DataGridViewColumn[] { IdFormaPagamento, Nome });
+        dgvFormasPagamento.Cursor = Cursors.Hand;
+        dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle2.BackColor = SystemColors.Window;
+        dataGridViewCellStyle2.Font = new Font("Calibri", 8.25F, FontStyle.Regular, GraphicsUnit.Point);
+        dataGridViewCellStyle2.ForeColor = SystemColors.ControlText;
+        dataGridViewCellStyle2.SelectionBackColor = Color.Gainsboro;
+        dataGridViewCellStyle2.SelectionForeColor = Color.Black;
+        dataGridViewCellStyle2.WrapMode = DataGridViewTriState.False;
+        dgvFormasPagamento.DefaultCellStyle = dataGridViewCellStyle2;
+        dgvFormasPagamento.EnableHeadersVisualStyles = false;
+        dgvFormasPagamento.Location = new Point(16, 121);
+        dgvFormasPagamento.Margin = new Padding(4, 3, 4, 3);
+        dgvFormasPagamento.MultiSelect = false;
+        dgvFormasPagamento.Name = "dgvFormasPagamento";
+        dgvFormasPagamento.ReadOnly = true;
+        dgvFormasPagamento.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+        dgvFormasPagamento.RowHeadersVisible = false;
+        dgvFormasPagamento.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+        dgvFormasPagamento.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+        dgvFormasPagamento.ShowCellErrors = false;
+        dgvFormasPagamento.ShowEditingIcon = false;
+        dgvFormasPagamento.ShowRowErrors = false;
+        dgvFormasPagamento.Size = new Size(651, 312);
+        dgvFormasPagamento.TabIndex = 2;
+        // 
+        // IdFormaPagamento
+        // 
+        IdFormaPagamento.DataPropertyName = "IdFormaPagamento";
+        dataGridViewCellStyle3.ForeColor = Color.Gray;
+        IdFormaPagamento.DefaultCellStyle = dataGridViewCellStyle3;
+        IdFormaPagamento.HeaderText = "#";
+        IdFormaPagamento.Name = "IdFormaPagamento";
+        IdFormaPagamento.ReadOnly = true;
+        IdFormaPagamento.Width = 50;
+        // 
+        // Nome
+        // 
+        Nome.DataPropertyName = "Nome";
+        Nome.HeaderText = "Nome";
+        Nome.Name = "Nome";
+        Nome.ReadOnly = true;
+        Nome.Width = 350;
+        // 
+        // gbFiltro
+        // 
+        gbFiltro.Controls.Add(label1);
+        gbFiltro.Controls.Add(txtNome);
+        gbFiltro.Controls.Add(btnBuscar);
+        gbFiltro.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point);
+        gbFiltro.Location = new Point(16, 14);
+        gbFiltro.Margin = new Padding(4, 3, 4, 3);
+        gbFiltro.Name = "gbFiltro";
+        gbFiltro.Padding = new Padding(4, 3, 4, 3);
+        gbFiltro.Size = new Size(651, 100);
+        gbFiltro.TabIndex = 3;
+        gbFiltro.TabStop = false;
+        gbFiltro.Text = "Filtro";
+        // 
+        // label1
+        // 
+        label1.AutoSize = true;
+        label1.Font = new Font("Calibri", 9.75F, FontStyle.Regular, GraphicsUnit.Point);
+        label1.Location = new Point(20, 23);
+        label1.Margin = new Padding(4, 0, 4, 0);
+        label1.Name = "label1";
+        label1.Size = new Size(38, 15);
+        label1.TabIndex = 4;
+        label1.Text = "Nome";
+        // 
+        // txtNome
+        // 
+        txtNome.CharacterCasing = CharacterCasing.Upper;
+        txtNome.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point);
+        txtNome.ForeColor = Color.DimGray;
+        txtNome.Location = new Point(20, 44);
+        txtNome.Margin = new Padding(4, 3, 4, 3);
+        txtNome.Name = "txtNome";
+        txtNome.Size = new Size(476, 27);
+        txtNome.TabIndex = 1;
+        // 
+        // btnBuscar
+        // 
+        btnBuscar.Cursor = Cursors.Hand;
+        btnBuscar.FlatStyle = FlatStyle.Popup;
+        btnBuscar.Font = new Font("Calibri", 11.25F, FontStyle.Bold, GraphicsUnit.Point);
+        btnBuscar.Location = new Point(527, 30);
+        btnBuscar.Margin = new Padding(4, 3, 4, 3);
+        btnBuscar.Name = "btnBuscar";
+        btnBuscar.Size = new Size(117, 53);
+        btnBuscar.TabIndex = 3;
+        btnBuscar.Text = "&Buscar";
+        btnBuscar.UseVisualStyleBackColor = true;
+        // 
+        // pnRodape
+        // 
+        pnRodape.BackgroundImage = Prototipo.Properties.Resources.cabecalho;
+        pnRodape.BackgroundImageLayout = ImageLayout.Stretch;
+        pnRodape.Controls.Add(btnCancelar);
+        pnRodape.Dock = DockStyle.Bottom;
+        pnRodape.Location = new Point(0, 455);
+        pnRodape.Margin = new Padding(4, 3, 4, 3);
+        pnRodape.Name = "pnRodape";
+        pnRodape.Size = new Size(681, 77);
+        pnRodape.TabIndex = 1;
+        // 
+        // btnCancelar
+        // 
+        btnCancelar.Cursor = Cursors.Hand;
+        btnCancelar.DialogResult = DialogResult.Cancel;
+        btnCancelar.FlatStyle = FlatStyle.Popup;
+        btnCancelar.Font = new Font("Calibri", 11.25F, FontStyle.Bold, GraphicsUnit.Point);
+        btnCancelar.Image = Prototipo.Properties.Resources.cancelar;
+        btnCancelar.ImageAlign = ContentAlignment.MiddleRight;
+        btnCancelar.Location = new Point(16, 12);
+        btnCancelar.Margin = new Padding(4, 3, 4, 3);
+        btnCancelar.Name = "btnCancelar";
+        btnCancelar.Size = new Size(117, 53);
+        btnCancelar.TabIndex = 4;
+        btnCancelar.Text = "&Cancelar";
+        btnCancelar.TextAlign = ContentAlignment.MiddleLeft;
+        btnCancelar.UseVisualStyleBackColor = true;
+        // 
+        // frmFormaPagamentoConsulta
+        // 
+        AcceptButton = btnBuscar;
+        AutoScaleDimensions = new SizeF(7F, 15F);
+        AutoScaleMode = AutoScaleMode.Font;
+        CancelButton = btnCancelar;
+        ClientSize = new Size(681, 532);
+        Controls.Add(gbFiltro);
+        Controls.Add(dgvFormasPagamento);
+        Controls.Add(pnRodape);
+        FormBorderStyle = FormBorderStyle.FixedToolWindow;
+        Margin = new Padding(4, 3, 4, 3);
+        Name = "frmFormaPagamentoConsulta";
+        ShowIcon = false;
+        StartPosition = FormStartPosition.CenterScreen;
+        this.Text = "CONSULTAR FORMA DE PAGAMENTO";
+        ((System.ComponentModel.ISupportInitialize)dgvFormasPagamento).EndInit();
+        gbFiltro.ResumeLayout(false);
+        gbFiltro.PerformLayout();
+        pnRodape.ResumeLayout(false);
+        ResumeLayout(false);
+    }
+
+    #endregion
+}

@@ -1,0 +1,9 @@
+namespace ZennoRo.PRIVATIX.UICore.Prototipo.Configuracao;
+
+public partial class frmBalanca : Form
+{
+    public frmBalanca()
+    {
+        InitializeComponent();
+    }
+}

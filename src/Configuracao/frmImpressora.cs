@@ -1,0 +1,9 @@
+namespace ZennoRo.PRIVATIX.UICore.Prototipo.Configuracao;
+
+public partial class frmImpressora : Form
+{
+    public frmImpressora()
+    {
+        InitializeComponent();
+    }
+}

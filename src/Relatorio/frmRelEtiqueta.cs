@@ -1,0 +1,9 @@
+namespace ZennoRo.PRIVATIX.UICore.Prototipo.Relatorio;
+
+public partial class frmRelEtiqueta : Form
+{
+    public frmRelEtiqueta()
+    {
+        InitializeComponent();
+    }
+}
