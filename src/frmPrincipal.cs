@@ -37,26 +37,26 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo
                 case Keys.F1:
                     // Each dialog is a fresh instance shown modally, so this handler blocks until
                     // it closes and nothing carries over between openings.
-                    new frmBuscaRapida().ShowDialog();
+                    using (var frm = new frmBuscaRapida()) frm.ShowDialog();
 
                     break;
                 case Keys.F2:
                     // Uses the same form as the REGISTRAR menu item, so the key and the menu
                     // always open the same sales screen.
-                    new Vendas.frmVenda().ShowDialog();
+                    using (var frm = new Vendas.frmVenda()) frm.ShowDialog();
 
                     break;
                 case Keys.F3:
-                    new Vendas.frmPagarConsulta().ShowDialog();
+                    using (var frm = new Vendas.frmPagarConsulta()) frm.ShowDialog();
 
                     break;
                 case Keys.F4:
-                    new Vendas.frmDevolucao().ShowDialog();
+                    using (var frm = new Vendas.frmDevolucao()) frm.ShowDialog();
 
                     break;
                 case Keys.F11:
                     // F11 opens only the SISTEMA settings, not the whole AJUSTES drop-down.
-                    new Configuracao.frmSistema().ShowDialog();
+                    using (var frm = new Configuracao.frmSistema()) frm.ShowDialog();
 
                     break;
                 // F12 takes the same exit path as the SAIR menu item, so any change to closing the
@@ -71,22 +71,22 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo
 
         private void menuProduto_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmProdutoConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmProdutoConsulta()) frm.ShowDialog();
         }
 
         private void menuCliente_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmClienteConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmClienteConsulta()) frm.ShowDialog();
         }
 
         private void menuFornecedor_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmFornecedorConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmFornecedorConsulta()) frm.ShowDialog();
         }
 
         private void menuMarca_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmMarcaConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmMarcaConsulta()) frm.ShowDialog();
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo
         /// </summary>
         private void menuFormaPgto_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmFormaPagamentoClienteConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmFormaPagamentoClienteConsulta()) frm.ShowDialog();
         }
 
         /// <summary>
@@ -109,77 +109,77 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo
 
         private void menuManterFuncionario_Click(object sender, EventArgs e)
         {
-            new Funcionario.frmFuncionarioConsulta().ShowDialog();
+            using (var frm = new Funcionario.frmFuncionarioConsulta()) frm.ShowDialog();
         }
 
         private void menuPermissao_Click(object sender, EventArgs e)
         {
-            new Funcionario.frmPermissaoConsulta().ShowDialog();
+            using (var frm = new Funcionario.frmPermissaoConsulta()) frm.ShowDialog();
         }
 
         private void mnBuscaRapida_Click(object sender, EventArgs e)
         {
-            new frmBuscaRapida().ShowDialog();
+            using (var frm = new frmBuscaRapida()) frm.ShowDialog();
         }
 
         private void menuSistema_Click(object sender, EventArgs e)
         {
-            new Configuracao.frmSistema().ShowDialog();
+            using (var frm = new Configuracao.frmSistema()) frm.ShowDialog();
         }
 
         private void menuEmpresa_Click(object sender, EventArgs e)
         {
-            new Configuracao.frmEmpresa().ShowDialog();
+            using (var frm = new Configuracao.frmEmpresa()) frm.ShowDialog();
         }
 
         private void menuImpressora_Click(object sender, EventArgs e)
         {
-            new Configuracao.frmImpressora().ShowDialog();
+            using (var frm = new Configuracao.frmImpressora()) frm.ShowDialog();
         }
 
         private void menuVender_Click(object sender, EventArgs e)
         {
-            new Vendas.frmVenda().ShowDialog();
+            using (var frm = new Vendas.frmVenda()) frm.ShowDialog();
         }
 
         private void menuHistorico_Click(object sender, EventArgs e)
         {
-            new Vendas.frmHistoricoCliente().ShowDialog();
+            using (var frm = new Vendas.frmHistoricoCliente()) frm.ShowDialog();
         }
 
         private void menuPagar_Click(object sender, EventArgs e)
         {
-            new Vendas.frmPagarConsulta().ShowDialog();
+            using (var frm = new Vendas.frmPagarConsulta()) frm.ShowDialog();
         }
 
         private void menuDevolucao_Click(object sender, EventArgs e)
         {
-            new Vendas.frmDevolucao().ShowDialog();
+            using (var frm = new Vendas.frmDevolucao()) frm.ShowDialog();
         }
 
         private void menuRelVendas_Click(object sender, EventArgs e)
         {
-            new Relatorio.frmRelVendas().ShowDialog();
+            using (var frm = new Relatorio.frmRelVendas()) frm.ShowDialog();
         }
 
         private void menuCategoria_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmCategoriaConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmCategoriaConsulta()) frm.ShowDialog();
         }
 
         private void menuRelInventario_Click(object sender, EventArgs e)
         {
-            new Relatorio.frmRelInventario().ShowDialog();
+            using (var frm = new Relatorio.frmRelInventario()) frm.ShowDialog();
         }
 
         private void menuCaixa_Click(object sender, EventArgs e)
         {
-            new Operacoes.frmCaixaConsulta().ShowDialog();
+            using (var frm = new Operacoes.frmCaixaConsulta()) frm.ShowDialog();
         }
 
         private void menuContaPagar_Click(object sender, EventArgs e)
         {
-            new Operacoes.frmContaPagarConsulta().ShowDialog();
+            using (var frm = new Operacoes.frmContaPagarConsulta()) frm.ShowDialog();
         }
 
         private void menuPrecoEspecial_Click(object sender, EventArgs e)
@@ -194,17 +194,17 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo
 
         private void menuFormaPgtoCP_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmFormaPagamentoConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmFormaPagamentoConsulta()) frm.ShowDialog();
         }
 
         private void menuPlanoConta_Click(object sender, EventArgs e)
         {
-            new Cadastro.frmPlanoContaConsulta().ShowDialog();
+            using (var frm = new Cadastro.frmPlanoContaConsulta()) frm.ShowDialog();
         }
 
         private void menuRelEtiqueta_Click(object sender, EventArgs e)
         {
-            new Relatorio.frmRelEtiqueta().ShowDialog();
+            using (var frm = new Relatorio.frmRelEtiqueta()) frm.ShowDialog();
         }
 
         /// <summary>
@@ -212,12 +212,12 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo
         /// </summary>
         private void pbAlerta_Click(object sender, EventArgs e)
         {
-            new frmAlerta().ShowDialog();
+            using (var frm = new frmAlerta()) frm.ShowDialog();
         }
 
         private void menuBalanca_Click(object sender, EventArgs e)
         {
-            new Configuracao.frmBalanca().ShowDialog();
+            using (var frm = new Configuracao.frmBalanca()) frm.ShowDialog();
         }
     }
 }

@@ -39,9 +39,10 @@ public class ScreenTests
     }
 
     [Fact]
-    public void Devolucao_returns_OK_however_it_is_closed()
+    public void Devolucao_closes_with_Cancel_from_Cancelar_Esc_and_the_close_box()
     {
-        Assert.Equal(DialogResult.OK, Dialogs.Closed(new frmDevolucao(), Cancelar));
-        Assert.Equal(DialogResult.OK, Dialogs.Closed(new frmDevolucao(), Esc));
+        Assert.Equal(DialogResult.Cancel, Dialogs.Closed(new frmDevolucao(), Cancelar));
+        Assert.Equal(DialogResult.Cancel, Dialogs.Closed(new frmDevolucao(), Esc));
+        Assert.Equal(DialogResult.Cancel, Dialogs.Closed(new frmDevolucao(), f => f.Close()));
     }
 }

@@ -1137,7 +1137,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnAdicionarFornecedor.BackgroundImage = (Image)resources.GetObject("btnAdicionarFornecedor.BackgroundImage");
             btnAdicionarFornecedor.BackgroundImageLayout = ImageLayout.Center;
             btnAdicionarFornecedor.ForeColor = Color.Transparent;
-            btnAdicionarFornecedor.Location = new Point(622, 299);
+            btnAdicionarFornecedor.Location = new Point(536, 257);
             btnAdicionarFornecedor.Name = "btnAdicionarFornecedor";
             btnAdicionarFornecedor.Size = new Size(27, 27);
             btnAdicionarFornecedor.TabIndex = 11;
@@ -1179,7 +1179,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbFornecedor.FormattingEnabled = true;
             cbFornecedor.Location = new Point(294, 257);
             cbFornecedor.Name = "cbFornecedor";
-            cbFornecedor.Size = new Size(262, 27);
+            cbFornecedor.Size = new Size(236, 27);
             cbFornecedor.TabIndex = 10;
             cbFornecedor.ValueMember = "IdFornecedor";
             label6.AutoSize = true;

@@ -9,7 +9,7 @@ public partial class frmProdutoConsulta : Form
 
     private void btnNovo_Click(object sender, EventArgs e)
     {
-        frmProduto frm = new frmProduto();
+        using frmProduto frm = new frmProduto();
         // Modal: this screen waits here until the new-product form closes.
         frm.ShowDialog();
     }

@@ -421,7 +421,6 @@ public class frmFuncionario : Form
         this.txtCelular.Name = "txtCelular";
         this.txtCelular.Size = new Size(121, 27);
         this.txtCelular.TabIndex = 8;
-        this.txtCelular.ValidatingType = typeof(System.DateTime);
         // 
         // label13
         // 

@@ -9,7 +9,7 @@ public partial class frmFuncionarioConsulta : Form
 
     private void btnNovo_Click(object sender, EventArgs e)
     {
-        frmFuncionario frm = new frmFuncionario();         
+        using frmFuncionario frm = new frmFuncionario();         
         // Modal: this screen waits here until the new-employee form closes.
         frm.ShowDialog();        
     }

@@ -9,7 +9,7 @@ public partial class frmPermissaoConsulta : Form
 
     private void btnNovo_Click(object sender, EventArgs e)
     {
-        frmPermissao frm = new frmPermissao();
+        using frmPermissao frm = new frmPermissao();
         // Modal: this screen waits here until the permission form closes.
         frm.ShowDialog();
     }

@@ -211,6 +211,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Operacoes {
             dgReceita.EnableHeadersVisualStyles = false;
             dgReceita.Location = new Point(12, 195);
             dgReceita.Name = "dgReceita";
+            dgReceita.ReadOnly = true;
             dgReceita.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
             dgReceita.RowHeadersVisible = false;
             dgReceita.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

@@ -9,7 +9,7 @@ public partial class frmCaixaConsulta : Form
 
     private void btnConferir_Click(object sender, EventArgs e)
     {
-        frmCaixaConferir frm = new frmCaixaConferir();
+        using frmCaixaConferir frm = new frmCaixaConferir();
         // Modal: this screen waits here until the cash-check form closes.
         frm.ShowDialog();
     }

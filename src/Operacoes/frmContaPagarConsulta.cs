@@ -14,7 +14,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Operacoes
 
         private void btnNovo_Click(object? sender, EventArgs e)
         {
-            var frm = new frmContaPagar();
+            using var frm = new frmContaPagar();
             // Modal: blocks this screen until the new-bill form closes.
             frm.ShowDialog();
         }

@@ -282,7 +282,8 @@ public class frmRelVendas : Form
         // 
         // dpDataFinal
         // 
-        dpDataFinal.CustomFormat = "dd\\MM\\yyyy";
+        dpDataFinal.CustomFormat = "dd/MM/yyyy";
+        dpDataFinal.Format = DateTimePickerFormat.Custom;
         dpDataFinal.Location = new Point(196, 41);
         dpDataFinal.Name = "dpDataFinal";
         dpDataFinal.Size = new Size(171, 27);
@@ -300,7 +301,8 @@ public class frmRelVendas : Form
         // 
         // dpDataInicial
         // 
-        dpDataInicial.CustomFormat = "dd\\MM\\yyyy";
+        dpDataInicial.CustomFormat = "dd/MM/yyyy";
+        dpDataInicial.Format = DateTimePickerFormat.Custom;
         dpDataInicial.Location = new Point(9, 41);
         dpDataInicial.Name = "dpDataInicial";
         dpDataInicial.Size = new Size(171, 27);

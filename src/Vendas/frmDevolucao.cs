@@ -14,14 +14,12 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Vendas
 
         private void btnCancelar_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
+            DialogResult = DialogResult.Cancel;
         }
 
         private void frmDevolucao_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Runs after every close, so a ShowDialog caller gets OK even when Cancel or Escape
-            // closed the form.
-            DialogResult = DialogResult.OK;
+
         }
     }
 }
