@@ -165,7 +165,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             tbStep3.Cursor = Cursors.Hand;
             tbStep3.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Bold,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -179,7 +179,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtNomeModelo.BorderStyle = BorderStyle.FixedSingle;
             txtNomeModelo.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -189,7 +189,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtNomeModelo.TabIndex = 80;
             btnSalvarModelo.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -203,7 +203,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label31.AutoSize = true;
             label31.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -216,7 +216,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbAliquota.DisplayMember = "Nome";
             cbAliquota.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -239,7 +239,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label30.AutoSize = true;
             label30.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -254,7 +254,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbCOFINS.DisplayMember = "Value";
             cbCOFINS.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -268,7 +268,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label29.AutoSize = true;
             label29.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -283,7 +283,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbPIS.DisplayMember = "Value";
             cbPIS.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -297,7 +297,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label28.AutoSize = true;
             label28.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -312,7 +312,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbIPI.DisplayMember = "Value";
             cbIPI.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -326,7 +326,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label27.AutoSize = true;
             label27.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -341,7 +341,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbICMS.DisplayMember = "Value";
             cbICMS.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -355,7 +355,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label25.AutoSize = true;
             label25.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -370,7 +370,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbCSOSN.DisplayMember = "Value";
             cbCSOSN.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -384,7 +384,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label26.AutoSize = true;
             label26.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -398,7 +398,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbCFOP.DisplayMember = "Value";
             cbCFOP.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -412,7 +412,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label24.AutoSize = true;
             label24.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -427,7 +427,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbCEST.DisplayMember = "Value";
             cbCEST.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -441,7 +441,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label23.AutoSize = true;
             label23.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -456,7 +456,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbNCM.DisplayMember = "Value";
             cbNCM.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -470,7 +470,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label22.AutoSize = true;
             label22.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -482,7 +482,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label21.AutoSize = true;
             label21.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -495,7 +495,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label20.AutoSize = true;
             label20.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -507,7 +507,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label18.AutoSize = true;
             label18.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -528,7 +528,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnModelo.UseVisualStyleBackColor = true;
             txtCOFINS.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -548,7 +548,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
                             });
             txtIPI.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -568,7 +568,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
                             });
             txtPIS.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -588,7 +588,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
                             });
             txtICMS.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -625,7 +625,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             tbStep4.Cursor = Cursors.Hand;
             tbStep4.Font = new Font(
                             "Microsoft Sans Serif",
-                            (float)12,
+                            12F,
                             FontStyle.Bold,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -641,7 +641,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnExibirPrincipal.FlatStyle = FlatStyle.Flat;
             btnExibirPrincipal.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -659,7 +659,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnCapturar4.FlatStyle = FlatStyle.Flat;
             btnCapturar4.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -675,7 +675,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnExibir4.FlatStyle = FlatStyle.Flat;
             btnExibir4.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -691,7 +691,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnCapturar3.FlatStyle = FlatStyle.Flat;
             btnCapturar3.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -707,7 +707,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnExibir3.FlatStyle = FlatStyle.Flat;
             btnExibir3.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -723,7 +723,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnCapurar2.FlatStyle = FlatStyle.Flat;
             btnCapurar2.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -739,7 +739,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnExibir2.FlatStyle = FlatStyle.Flat;
             btnExibir2.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -755,7 +755,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnCapturar1.FlatStyle = FlatStyle.Flat;
             btnCapturar1.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -771,7 +771,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnExibir1.FlatStyle = FlatStyle.Flat;
             btnExibir1.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -787,7 +787,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnCapturar.FlatStyle = FlatStyle.Flat;
             btnCapturar.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -803,7 +803,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label16.AutoSize = true;
             label16.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -886,7 +886,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             tbStep1.Cursor = Cursors.Hand;
             tbStep1.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Bold,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -900,7 +900,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label10.AutoSize = true;
             label10.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -917,7 +917,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             ckUsaBalanca.AutoSize = true;
             ckUsaBalanca.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -930,7 +930,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label3.AutoSize = true;
             label3.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -944,7 +944,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbMedida.DisplayMember = "Nome";
             cbMedida.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -957,7 +957,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbMedida.ValueMember = "IdCategoria";
             txtPesoBruto.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -979,7 +979,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtRefFornecedor.CharacterCasing = CharacterCasing.Upper;
             txtRefFornecedor.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -991,7 +991,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtRefFornecedor.TabIndex = 9;
             txtPesoLiquido.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1013,7 +1013,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtDescricao.CharacterCasing = CharacterCasing.Upper;
             txtDescricao.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1028,7 +1028,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtCodigoInterno.CharacterCasing = CharacterCasing.Upper;
             txtCodigoInterno.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1041,7 +1041,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtCodigoInterno.TextAlign = HorizontalAlignment.Right;
             txtPrecoVenda.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1061,7 +1061,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
                             });
             txtPrecoCusto.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1083,7 +1083,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtCodigoBarra.CharacterCasing = CharacterCasing.Upper;
             txtCodigoBarra.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1097,7 +1097,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtIdProduto.CharacterCasing = CharacterCasing.Upper;
             txtIdProduto.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1112,7 +1112,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             txtNome.CharacterCasing = CharacterCasing.Upper;
             txtNome.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1125,7 +1125,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label12.AutoSize = true;
             label12.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1145,7 +1145,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label5.AutoSize = true;
             label5.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1157,7 +1157,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label8.AutoSize = true;
             label8.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1171,7 +1171,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbFornecedor.DisplayMember = "RazaoSocial";
             cbFornecedor.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1185,7 +1185,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label6.AutoSize = true;
             label6.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1197,7 +1197,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label4.AutoSize = true;
             label4.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1211,7 +1211,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbMarca.DisplayMember = "Nome";
             cbMarca.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1233,7 +1233,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             lblDescricao.AutoSize = true;
             lblDescricao.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1246,7 +1246,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnAdicionarCategoria.BackgroundImageLayout = ImageLayout.Center;
             btnAdicionarCategoria.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1259,7 +1259,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label7.AutoSize = true;
             label7.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1271,7 +1271,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label9.AutoSize = true;
             label9.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1285,7 +1285,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             cbCategoria.DisplayMember = "Nome";
             cbCategoria.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1299,7 +1299,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label19.AutoSize = true;
             label19.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1311,7 +1311,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             lblVenda.AutoSize = true;
             lblVenda.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1323,7 +1323,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             lblPrecoCusto.AutoSize = true;
             lblPrecoCusto.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1335,7 +1335,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label1.AutoSize = true;
             label1.Font = new Font(
                             "Calibri",
-                            (float)9.75,
+                            9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1347,7 +1347,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             lblNome.AutoSize = true;
             lblNome.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1370,7 +1370,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnCancelar.FlatStyle = FlatStyle.Popup;
             btnCancelar.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Bold,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1396,7 +1396,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnSalvar.FlatStyle = FlatStyle.Popup;
             btnSalvar.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Bold,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1423,7 +1423,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             groupBox1.Text = "Estoque";
             txtEstoqueMaximo.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1443,7 +1443,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
                             });
             txtEstoqueMinimo.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1463,7 +1463,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
                             });
             txtEstoqueAtual.Font = new Font(
                             "Calibri",
-                            (float)12,
+                            12F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1484,7 +1484,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label11.AutoSize = true;
             label11.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1496,7 +1496,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             label2.AutoSize = true;
             label2.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1508,7 +1508,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             lblEstoque.AutoSize = true;
             lblEstoque.Font = new Font(
                             "Calibri",
-                            (float)11.25,
+                            11.25F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
@@ -1517,7 +1517,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             lblEstoque.Size = new Size(51, 18);
             lblEstoque.TabIndex = 132;
             lblEstoque.Text = "Atual *";
-            AutoScaleDimensions = new SizeF((float)6, (float)13);
+            AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             BackgroundImageLayout = ImageLayout.Zoom;
             CancelButton = btnCancelar;
