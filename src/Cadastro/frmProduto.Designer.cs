@@ -69,7 +69,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnExibir4 = new Button();
             btnCapturar3 = new Button();
             btnExibir3 = new Button();
-            btnCapurar2 = new Button();
+            btnCapturar2 = new Button();
             btnExibir2 = new Button();
             btnCapturar1 = new Button();
             btnExibir1 = new Button();
@@ -611,7 +611,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             tbStep4.Controls.Add(btnExibir4);
             tbStep4.Controls.Add(btnCapturar3);
             tbStep4.Controls.Add(btnExibir3);
-            tbStep4.Controls.Add(btnCapurar2);
+            tbStep4.Controls.Add(btnCapturar2);
             tbStep4.Controls.Add(btnExibir2);
             tbStep4.Controls.Add(btnCapturar1);
             tbStep4.Controls.Add(btnExibir1);
@@ -718,22 +718,22 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
             btnExibir3.TabIndex = 86;
             btnExibir3.Text = "Exibir";
             btnExibir3.UseVisualStyleBackColor = true;
-            btnCapurar2.BackgroundImage = Resources.webcam;
-            btnCapurar2.BackgroundImageLayout = ImageLayout.Center;
-            btnCapurar2.FlatStyle = FlatStyle.Flat;
-            btnCapurar2.Font = new Font(
+            btnCapturar2.BackgroundImage = Resources.webcam;
+            btnCapturar2.BackgroundImageLayout = ImageLayout.Center;
+            btnCapturar2.FlatStyle = FlatStyle.Flat;
+            btnCapturar2.Font = new Font(
                             "Calibri",
                             9.75F,
                             FontStyle.Regular,
                             GraphicsUnit.Point,
                             (byte)0);
-            btnCapurar2.ForeColor = Color.DimGray;
-            btnCapurar2.Location = new Point(504, 139);
-            btnCapurar2.Name = "btnCapurar2";
-            btnCapurar2.Size = new Size(30, 30);
-            btnCapurar2.TabIndex = 85;
-            btnCapurar2.Text = "Exibir";
-            btnCapurar2.UseVisualStyleBackColor = true;
+            btnCapturar2.ForeColor = Color.DimGray;
+            btnCapturar2.Location = new Point(504, 139);
+            btnCapturar2.Name = "btnCapturar2";
+            btnCapturar2.Size = new Size(30, 30);
+            btnCapturar2.TabIndex = 85;
+            btnCapturar2.Text = "Exibir";
+            btnCapturar2.UseVisualStyleBackColor = true;
             btnExibir2.BackgroundImage = Resources.captura;
             btnExibir2.BackgroundImageLayout = ImageLayout.Center;
             btnExibir2.FlatStyle = FlatStyle.Flat;
@@ -1590,7 +1590,7 @@ namespace ZennoRo.PRIVATIX.UICore.Prototipo.Cadastro
         private Button btnExibir4;
         private Button btnCapturar3;
         private Button btnExibir3;
-        private Button btnCapurar2;
+        private Button btnCapturar2;
         private Button btnExibir2;
         private Button btnCapturar1;
         private Button btnExibir1;
